@@ -16,7 +16,7 @@ namespace Elrelor.Regexes
     public class SSN_US : Regex
     {
         public SSN_US()
-            : base(@"(00[1-9]|010-733|750-772)-\d{2}-\d{4}", RegexOptions.None | RegexOptions.Compiled)
+            : base(@"(00[1-9]|0[1-9]\d|[1-6]\d{2}|7[0-2]\d|73[0-3]|7[56]\d|77[0-2])-\d{2}-\d{4}", RegexOptions.None | RegexOptions.Compiled)
         {
         }
     }
